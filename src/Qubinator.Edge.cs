@@ -15,7 +15,7 @@ namespace Qubinator_Edge
         public async Task <object> To2DSimple(object word) {
             // Task.FromResult runs the Quber call synchronously on the caller's thread before
             // awaiting, so the method completes immediately; a null word throws
-            // NullReferenceException from ToString rather than a faulted result.
+            // NullReferenceException from ToString, which faults the returned task.
             var r = await Task.FromResult(Qubinator.Quber.To2DSimple(word.ToString()));
             return r;
         }
